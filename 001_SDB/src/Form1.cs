@@ -2147,11 +2147,11 @@ namespace SDB
 						// Info is the picker text in "MM/dd" form, e.g. "03/15", which en-US
 						// parses as March 15 of the current year. Text that does not parse falls
 						// back to the current date and time.
-						Temp_Control[0].Text = DateTime.Parse(Show_Array[i].Info, culture).ToString() ;
+						((DateTimePicker)Temp_Control[0]).Value = DateTime.Parse(Show_Array[i].Info, culture);
 					}
 					catch (Exception)
 					{
-						Temp_Control[0].Text = DateTime.Now.ToString();;
+						((DateTimePicker)Temp_Control[0]).Value = DateTime.Now;
 					}
 					
 					Obj_Name = "DateDesp";
