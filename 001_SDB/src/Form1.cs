@@ -2261,7 +2261,7 @@ namespace SDB
 							Obj_Name = "Chk1_";
 							Obj_Name +=S_Index.ToString();
 							Temp_Control = this.Controls.Find(Obj_Name, true);
-							((CheckBox)Temp_Control[0]).Checked = true;
+							((CheckBox)Temp_Control[0]).Checked = false;
 							Obj_Name = "Chk3_";
 							Obj_Name +=S_Index.ToString();
 							Temp_Control = this.Controls.Find(Obj_Name, true);
@@ -2269,7 +2269,7 @@ namespace SDB
 							Obj_Name = "Chk7_";
 							Obj_Name +=S_Index.ToString();
 							Temp_Control = this.Controls.Find(Obj_Name, true);
-							((CheckBox)Temp_Control[0]).Checked = false;
+							((CheckBox)Temp_Control[0]).Checked = true;
 							break;
 
 						case 7:
