@@ -3,12 +3,13 @@
 // 0xFF) when missing, so that what is written is there at the next start.
 using System;
 using System.IO;
+using System.Windows.Forms;
 
 namespace SDB
 {
 	public class Flash_Chip
 	{
-		private static string Area_File = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Ext_Flash.bin");
+		private static string Area_File = Path.Combine(Application.StartupPath, "Ext_Flash.bin");
 		private static int Area_Size;
 
 		/// <summary>
