@@ -69,7 +69,7 @@ namespace Smart6
             IniAccess.IniFile conf = new IniFile(Application.StartupPath + "\\ver.dat");
             InitializeComponent();
 
-            BitmapRegionTest.BitmapRegion.CreateControlRegion(this, bmpFrmBack);
+            SDB.Form1.CreateControlRegion(this, bmpFrmBack);
             version = conf.IniReadValue("MAIN", "Version");
             // Tabs in the version text are turned into spaces for the title bar. The About box
             // keeps them, where they line up the columns.

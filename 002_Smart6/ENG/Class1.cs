@@ -1,0 +1,8 @@
+using System;
+
+namespace ENG
+{
+    public class Class1
+    {
+    }
+}

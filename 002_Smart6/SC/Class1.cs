@@ -1,0 +1,8 @@
+using System;
+
+namespace SC
+{
+    public class Class1
+    {
+    }
+}
