@@ -541,10 +541,7 @@ namespace Smart6
             //dbios
             if(DBiosState)
             {
-                if(btnDBios.Image == (Bitmap)rm.GetObject("DBios_n"))
-                {
-                    btnDBios.Image = (Bitmap)rm.GetObject("DBios_ok");
-                }
+                btnDBios.Image = (Bitmap)rm.GetObject("DBios_ok");
             }
             else
             {
@@ -554,10 +551,7 @@ namespace Smart6
 
             if (TLockState)
             {
-                if (btnTLock.Image == (Bitmap)rm.GetObject("TLock_n"))
-                {
-                    btnTLock.Image = (Bitmap)rm.GetObject("TLock_ok");
-                }
+                btnTLock.Image = (Bitmap)rm.GetObject("TLock_ok");
             }
             else
             {
@@ -567,10 +561,7 @@ namespace Smart6
 
             if (QBootState)
             {
-                if (btnQBoot.Image == (Bitmap)rm.GetObject("QBoot_n"))
-                {
-                    btnQBoot.Image = (Bitmap)rm.GetObject("QBoot_ok");
-                }
+                btnQBoot.Image = (Bitmap)rm.GetObject("QBoot_ok");
             }
             else
             {
@@ -579,10 +570,7 @@ namespace Smart6
             //Recorder
             if (Recorder)
             {
-                if (btnRecorder.Image == (Bitmap)rm.GetObject("Recorder_n"))
-                {
-                    btnRecorder.Image = (Bitmap)rm.GetObject("Recorder_ok");
-                }
+                btnRecorder.Image = (Bitmap)rm.GetObject("Recorder_ok");
             }
             else
             {
