@@ -13,7 +13,11 @@ namespace Smart6
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Form1());
+            Form1 Main_Form = new Form1();
+            Application.Run(Main_Form);
+            // The tray menu's Exit ends the program with the icon still shown; take it down
+            // while the display is there, or Mono's finalizer fails on it after it is gone.
+            Main_Form.NTF.Visible = false;
         }
     }
 }
