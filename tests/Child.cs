@@ -48,13 +48,7 @@ public static class Child
 			return false;
 		}
 		File.Delete(Result_File);
-		ProcessStartInfo Info = new ProcessStartInfo("mono", "Tests.exe " + Test.FullName + " " + Method);
-		Info.WorkingDirectory = Folder;
-		Info.UseShellExecute = false;
-		Info.EnvironmentVariables["MONO_IOMAP"] = "all";
-		Info.EnvironmentVariables["MONO_REGISTRY_PATH"] = Path.Combine(Folder, "registry");
-		Info.EnvironmentVariables["BIOS_PASSWORD"] = "secret";
-		using (Process Test_Process = Process.Start(Info))
+		using (Process Test_Process = Start("mono", "Tests.exe " + Test.FullName + " " + Method))
 		{
 			bool Ended = Test_Process.WaitForExit(120000);
 			if (Ended == false)
@@ -66,6 +60,23 @@ public static class Child
 			Assert.True(Test_Process.ExitCode == 0, File.Exists(Result_File) ? File.ReadAllText(Result_File) : "exit code " + Test_Process.ExitCode);
 		}
 		return true;
+	}
+
+	/// <summary>
+	/// Starts a program from this folder with the README's environment, the BIOS password
+	/// being "secret".
+	/// </summary>
+	public static Process Start(string Program, string Arguments)
+	{
+		ProcessStartInfo Info = new ProcessStartInfo(Program, Arguments);
+		Info.WorkingDirectory = Folder;
+		Info.UseShellExecute = false;
+		Info.EnvironmentVariables["MONO_IOMAP"] = "all";
+		Info.EnvironmentVariables["MONO_REGISTRY_PATH"] = Path.Combine(Folder, "registry");
+		Info.EnvironmentVariables["MONO_PATH"] = Path.Combine(Folder, "dbios");
+		Info.EnvironmentVariables["LD_LIBRARY_PATH"] = Path.Combine(Folder, "dbios");
+		Info.EnvironmentVariables["BIOS_PASSWORD"] = "secret";
+		return Process.Start(Info);
 	}
 
 	/// <summary>
@@ -112,6 +123,19 @@ public static class Child
 			}
 		};
 		Step_Timer.Start();
+	}
+
+	/// <summary>
+	/// Handles this thread's window messages, timers among them, for a while.
+	/// </summary>
+	public static void Pump(int Milliseconds)
+	{
+		Stopwatch Clock = Stopwatch.StartNew();
+		while (Clock.ElapsedMilliseconds < Milliseconds)
+		{
+			Application.DoEvents();
+			System.Threading.Thread.Sleep(10);
+		}
 	}
 
 	public static T Open_Form<T>() where T : Form
