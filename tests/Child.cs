@@ -100,11 +100,21 @@ public static class Child
 		}
 	}
 
-	static void End_Started_Processes()
+	/// <summary>
+	/// Ends what the tests started and waits, five seconds at the most, until it is gone, so
+	/// that the next test does not find it by name.
+	/// </summary>
+	public static void End_Started_Processes()
 	{
-		foreach (Process p in Started_Processes())
+		Process[] Started = Started_Processes();
+		foreach (Process p in Started)
 		{
 			p.Kill();
+		}
+		Stopwatch Clock = Stopwatch.StartNew();
+		while (Started.Any(p => Directory.Exists("/proc/" + p.Id)) && Clock.ElapsedMilliseconds < 5000)
+		{
+			System.Threading.Thread.Sleep(50);
 		}
 	}
 

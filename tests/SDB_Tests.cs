@@ -211,10 +211,10 @@ public class SDB_Tests
 		foreach (string Picture in new string[] { "Exit_But", "E_But" })
 		{
 			Form1 Editor = Open_Editor();
-			Assert.Empty(SDBMSG_Processes());
+			int[] Before = SDBMSG_Processes().Select(p => p.Id).ToArray();
 			Child.Raise(Child.Control_Of<PictureBox>(Editor, Picture), "OnMouseUp", Child.Left_Button());
 			Assert.True(Editor.IsDisposed);
-			Assert.Single(SDBMSG_Processes());
+			Assert.Contains(SDBMSG_Processes(), p => Before.Contains(p.Id) == false);
 		}
 	}
 

@@ -101,23 +101,18 @@ public class Smart6_Tests
 	[Fact]
 	public void A_Second_Copy_Closes_Itself()
 	{
-		using (Process First = Child.Start(Path.Combine(Child.Folder, "Smart6"), ""))
+		try
 		{
-			Thread_Sleep(6000);
-			using (Process Second = Child.Start(Path.Combine(Child.Folder, "Smart6"), ""))
-			{
-				bool Second_Ended = Second.WaitForExit(30000);
-				bool First_Runs = First.HasExited == false;
-				First.Kill();
-				Assert.True(Second_Ended && Second.ExitCode == 0, "the second copy did not close itself");
-				Assert.True(First_Runs);
-			}
+			Process First = Child.Start(Path.Combine(Child.Folder, "Smart6"), "");
+			System.Threading.Thread.Sleep(6000);
+			Process Second = Child.Start(Path.Combine(Child.Folder, "Smart6"), "");
+			Assert.True(Second.WaitForExit(30000) && Second.ExitCode == 0, "the second copy did not close itself");
+			Assert.False(First.HasExited);
 		}
-	}
-
-	static void Thread_Sleep(int Milliseconds)
-	{
-		System.Threading.Thread.Sleep(Milliseconds);
+		finally
+		{
+			Child.End_Started_Processes();
+		}
 	}
 
 	[Fact]
