@@ -148,6 +148,25 @@ public static class Child
 		}
 	}
 
+	/// <summary>
+	/// Runs a program's Main and, once its form of type T shows, Script on that form, which
+	/// must close it or end the program.
+	/// </summary>
+	public static void Run_Main<T>(Type Program, Action<T> Script) where T : Form
+	{
+		Answer(() =>
+		{
+			T Shown = Open_Form<T>();
+			if (Shown == null || Shown.Visible == false)
+			{
+				return false;
+			}
+			Script(Shown);
+			return true;
+		});
+		Call(Program, "Main");
+	}
+
 	public static T Open_Form<T>() where T : Form
 	{
 		return Application.OpenForms.OfType<T>().FirstOrDefault();

@@ -80,18 +80,11 @@ public class SDB_Tests
 		Process Reminder = Process.Start(Path.Combine(Child.Folder, "SDBMSG.exe"));
 		bool Shown = false;
 		Child.Answer(() => Enter_Password("secret"));
-		Child.Answer(() =>
+		Child.Run_Main<Form1>(typeof(Program), Editor =>
 		{
-			Form1 Editor = Child.Open_Form<Form1>();
-			if (Editor == null || Editor.Visible == false)
-			{
-				return false;
-			}
 			Shown = Reminder.HasExited;
 			Editor.Close();
-			return true;
 		});
-		Child.Call(typeof(Program), "Main");
 		Assert.True(Shown);
 	}
 

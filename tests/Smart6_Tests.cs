@@ -14,6 +14,7 @@ public class Smart6_Tests
 {
 	static readonly string[] Tool_Buttons = { "btnDBios", "btnQBoost", "btnRecovery", "btnQBoot", "btnRecorder", "btnTLock" };
 	static readonly string[] Small_Buttons = { "btnClose", "btnHelp", "btnUpdate" };
+	static readonly Type Launcher_Program = typeof(Form1).Assembly.GetType("Smart6.Program");
 
 	static Form1 Open_Launcher()
 	{
@@ -42,12 +43,12 @@ public class Smart6_Tests
 
 	static Color Shade_Of(Form1 Launcher, string Name)
 	{
-		return Shade((Bitmap)Launcher.rm.GetObject(Name));
+		return Shade((Image)Launcher.rm.GetObject(Name));
 	}
 
 	static Color Own_Shade(string Name)
 	{
-		return Shade((Bitmap)new ResourceManager("Smart6.Properties.Resources", typeof(Form1).Assembly).GetObject(Name));
+		return Shade((Image)new ResourceManager("Smart6.Properties.Resources", typeof(Form1).Assembly).GetObject(Name));
 	}
 
 	static string Resource_Name(string Button, string State)
@@ -76,13 +77,8 @@ public class Smart6_Tests
 		if (Child.Run(GetType())) return;
 		Smart6_Key().SetValue("frist", 1);
 		object[] Seen = null;
-		Child.Answer(() =>
+		Child.Run_Main<Form1>(Launcher_Program, Launcher =>
 		{
-			Form1 Launcher = Child.Open_Form<Form1>();
-			if (Launcher == null || Launcher.Visible == false)
-			{
-				return false;
-			}
 			using (Graphics g = Launcher.CreateGraphics())
 			{
 				// The region leaves out the colour of the Main image's top-left pixel.
@@ -90,9 +86,7 @@ public class Smart6_Tests
 					Tool_Buttons.Concat(Small_Buttons).All(Name => Button_Of(Launcher, Name).BackgroundImage != null) };
 			}
 			Click_Menu(Launcher, "MenuExit");
-			return true;
 		});
-		Child.Call(typeof(Form1).Assembly.GetType("Smart6.Program"), "Main");
 
 		Assert.Equal(new object[] { "NORRANO Smart 6 version 1.00", new Size(800, 200), false, true, true }, Seen);
 		Assert.Equal(0, Smart6_Key().GetValue("frist"));
@@ -195,14 +189,8 @@ public class Smart6_Tests
 	{
 		if (Child.Run(GetType())) return;
 		bool[] Seen = new bool[4];
-		Form1 Launcher = null;
-		Child.Answer(() =>
+		Child.Run_Main<Form1>(Launcher_Program, Launcher =>
 		{
-			Launcher = Child.Open_Form<Form1>();
-			if (Launcher == null || Launcher.Visible == false)
-			{
-				return false;
-			}
 			Child.Raise(Button_Of(Launcher, "btnClose"), "OnMouseClick", Child.Left_Button());
 			Seen[0] = Launcher.Visible == false && Tray(Launcher).Visible;
 			Click_Menu(Launcher, "MenuShow");
@@ -215,9 +203,7 @@ public class Smart6_Tests
 			Child.Raise(Button_Of(Launcher, "btnClose"), "OnMouseClick", Child.Left_Button());
 			Click_Menu(Launcher, "MenuExit");
 			Seen[3] = true;
-			return true;
 		});
-		Child.Call(typeof(Form1).Assembly.GetType("Smart6.Program"), "Main");
 		Assert.Equal(new bool[] { true, true, true, true }, Seen);
 	}
 
