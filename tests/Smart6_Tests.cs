@@ -148,6 +148,17 @@ public class Smart6_Tests
 		{
 			File.Copy(Tools[0][1], Tool[1], true);
 		}
+		// Short-lived processes end beside the scan, which must pass them over.
+		bool Churning = true;
+		System.Threading.Thread Churn = new System.Threading.Thread(() =>
+		{
+			while (Churning)
+			{
+				Process.Start("/bin/true").WaitForExit();
+			}
+		});
+		Churn.IsBackground = true;
+		Churn.Start();
 		Process[] Running = Tools.Select(t => Process.Start(t[1])).ToArray();
 		Child.Pump(2200);
 		Assert.All(Tools, t => Assert.Equal(Shade_Of(Launcher, Resource_Name(t[0], "ok")), Shade(Button_Of(Launcher, t[0]).Image)));
@@ -158,6 +169,8 @@ public class Smart6_Tests
 			Tool.WaitForExit();
 		}
 		Child.Pump(2200);
+		Churning = false;
+		Churn.Join();
 		Assert.All(Tools, t => Assert.Equal(Shade_Of(Launcher, Resource_Name(t[0], "n")), Shade(Button_Of(Launcher, t[0]).Image)));
 	}
 

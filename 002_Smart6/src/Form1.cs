@@ -458,14 +458,21 @@ namespace Smart6
             Process[] Process_arr = Process.GetProcesses();
             foreach (Process p in Process_arr)
             {
-                if(p.ProcessName.ToLower() == "sdbmsg")
-                    DBiosState = true;
-                if(p.ProcessName.ToLower() == "timemgmtdaemon")
-                    TLockState = true;
-                if (p.ProcessName.ToLower() == "quickboot")
-                    QBootState = true;
-                if (p.ProcessName.ToLower() == "fmr")
-                    Recorder = true;
+                try
+                {
+                    if(p.ProcessName.ToLower() == "sdbmsg")
+                        DBiosState = true;
+                    if(p.ProcessName.ToLower() == "timemgmtdaemon")
+                        TLockState = true;
+                    if (p.ProcessName.ToLower() == "quickboot")
+                        QBootState = true;
+                    if (p.ProcessName.ToLower() == "fmr")
+                        Recorder = true;
+                }
+                catch (InvalidOperationException)
+                {
+                    // ended before its name was read: none of the four tools
+                }
             }
         }
 
