@@ -201,8 +201,7 @@ namespace SDB
 			// Required for Windows Form Designer support
 			//
 			InitializeComponent();
-			// Set_Image returns 1 on both paths, so a missing image file leaves bitmap fields null
-			// instead of ending start-up.
+			// Set_Image returns 0 when an image file is missing or unreadable, which ends start-up.
 			if (Set_Image() == 1)
 			{
 				if (Ini_DBIOS_Info() != 0)
@@ -2095,10 +2094,10 @@ namespace SDB
 				E_M_ON = new Bitmap("UI\\92_377_2.bmp");
 				return 1;
 			}
-			catch (Exception)
+			catch (Exception SysErr)
 			{
-
-				return 1;
+				MessageBox.Show(SysErr.Message);
+				return 0;
 			}
 
 		}
@@ -2624,12 +2623,13 @@ namespace SDB
 			// exception while building them, such as a non-numeric S field, leaves the flash
 			// untouched.
 			Set_BUF_Memory();
-			Set_to_BIOS_Mem();
+			bool Flash_OK = Set_to_BIOS_Mem();
 			Kill_Reg();
 
-			// Mem_COPY reports write errors itself and does not stop the save, so this message
-			// still appears after any of them.
-			MessageBox.Show("Save OK!");
+			// Mem_COPY reports write errors itself and does not stop the save; this message
+			// appears only when none of them failed.
+			if (Flash_OK)
+				MessageBox.Show("Save OK!");
 			S_But.BackgroundImage = S_ON;
 		}
 
@@ -2700,10 +2700,11 @@ namespace SDB
 			}
 		}
 
-		private void Set_to_BIOS_Mem()
+		private bool Set_to_BIOS_Mem()
 		{
 			int i;
 			int Off_Set = 0;
+			bool Flash_OK = true;
 			DBIOS_Class.Erase_Ext_Flash();
 			// Only entries with non-empty Info are written after the erase, packed at consecutive
 			// 128-byte offsets. Blank rows are dropped and later rows move up on the next load. A
@@ -2715,24 +2716,27 @@ namespace SDB
 					{
 						if (Buf_Array[i].Info.Length != 0)
 						{
-							Mem_COPY(Buf_Array[i].Record_BUF,Off_Set);
+							Flash_OK &= Mem_COPY(Buf_Array[i].Record_BUF,Off_Set);
 							Off_Set = Off_Set + 128;
 						}
 					}
 			}
+			return Flash_OK;
 		}
 
-		private void Mem_COPY(byte[] Source_BYTE, int Off_Set)
+		private bool Mem_COPY(byte[] Source_BYTE, int Off_Set)
 		{
 			try
 			{
 				// Off_Set is always a non-negative multiple of 128, so the UInt32 conversion
 				// holds.
 				DBIOS_Class.Flash_EXT_BIOS(Source_BYTE,Convert.ToUInt32(Off_Set));
+				return true;
 			}
 			catch (Exception SysErr)
 			{
 				MessageBox.Show(SysErr.Message);
+				return false;
 			}
 		}
 
@@ -3241,6 +3245,7 @@ namespace SDB
 			// ratio. At 96 dpi and 470x540 both are 1 and nothing moves. Example: at 120 dpi with
 			// X_Times 1, a width of 100 becomes 100 / 1.25 = 80.
 			Local_DPI = g.DpiY / 96f;
+			g.Dispose();
 			Obj_Width = (float)(pictureBox1.Size.Width / Local_DPI) * X_Times;
 			Obj_Height = (float)(pictureBox1.Size.Height / Local_DPI) * Y_Times;
 			Obj_POS_X = (float)(pictureBox1.Location.X / Local_DPI) * X_Times;
