@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Resources;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using IniAccess;
 using Microsoft.Win32;
 using Smart6;
@@ -90,6 +91,16 @@ public class Smart6_Tests
 
 		Assert.Equal(new object[] { "NORRANO Smart 6 version 1.00", new Size(800, 200), false, true, true }, Seen);
 		Assert.Equal(0, Smart6_Key().GetValue("frist"));
+
+		// A cancelled first-login step ends the launcher and leaves the step for the next start.
+		// Mono keeps this process's registry keys as first read, so the file tells what it wrote.
+		RegistryKey Key = Smart6_Key();
+		Key.SetValue("frist", 1);
+		Key.Flush();
+		Environment.SetEnvironmentVariable("BIOS_LOGIN_CANCELLED", "1");
+		Process Cancelled = Child.Start(Path.Combine(Child.Folder, "Smart6"), "");
+		Assert.True(Cancelled.WaitForExit(30000), "the launcher did not end");
+		Assert.Equal("1", XElement.Load(Path.Combine(Child.Folder, "registry", "LocalMachine", "software", "norrano", "smart6", "values.xml")).Element("value").Value);
 	}
 
 	[Fact]

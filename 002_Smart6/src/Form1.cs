@@ -89,6 +89,7 @@ namespace Smart6
             if (Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName).Length > 1)
             {
                 this.Close();
+                return;
             }
             //1.Check First Login
             RegistryKey HKCU = Registry.LocalMachine;
@@ -99,12 +100,13 @@ namespace Smart6
             if (iValue != 0)
             {
                 // Non-zero "frist" means the BIOS password step has not run yet. A result of -1
-                // ends the application; the value is then written back as 0 so later launches skip
-                // the step.
+                // ends the application and keeps the value, so the next launch runs the step
+                // again; otherwise it is written back as 0 so later launches skip the step.
                 iValue = GBTBIOSPASSW("", 4);
                 if (iValue == -1)
                 {
                     System.Windows.Forms.Application.Exit();
+                    return;
                 }
                 HKCU.SetValue("frist", 0);
             }
@@ -521,10 +523,13 @@ namespace Smart6
             astr = astr + "\n" + sver;
             //-------recovery
             string sFullPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ProgramFiles);
-            // Same drive-root step as the Recovery launch, but without the culture check, so this
-            // path always ends in "Program Files".
+            // Same drive-root step and culture check as the Recovery launch.
             sFullPath = sFullPath.Remove(3);
-            sFullPath = string.Format("{0}{1}", sFullPath.ToString(), "Program Files");
+            string culurename = System.Globalization.CultureInfo.InstalledUICulture.Name;
+            if(culurename.Contains("de"))
+                sFullPath = string.Format("{0}{1}", sFullPath.ToString(),"Programme");
+            else
+                sFullPath = string.Format("{0}{1}", sFullPath.ToString(), "Program Files");
             sFullPath += @"\norrano\smart6\recovery\ver.dat";
             conf.ChangePath(sFullPath.ToString());
             sver = conf.IniReadValue("MAIN", "Version");
@@ -545,6 +550,8 @@ namespace Smart6
             CheckProcessState();
             if (OnFlag)
                 return;
+            // Each image below is a new bitmap from rm; the ones they replace are freed at the end.
+            Image[] Old_Images = { btnDBios.Image, btnTLock.Image, btnQBoot.Image, btnRecorder.Image };
             //dbios
             if(DBiosState)
             {
@@ -582,6 +589,11 @@ namespace Smart6
             else
             {
                 btnRecorder.Image = (Bitmap)rm.GetObject("Recorder_n");
+            }
+            foreach (Image Old_Image in Old_Images)
+            {
+                if (Old_Image != null)
+                    Old_Image.Dispose();
             }
         }
 
