@@ -180,7 +180,7 @@ public class SDB_Tests
 			new string[] { "S_But", "S_M_ON", "S_Click", "S_ON" },
 			new string[] { "E_But", "E_M_ON", "E_Click", "E_ON" },
 			new string[] { "Exit_But", "Exit_M_On", "Exit_Click", "Exit_On" },
-			new string[] { "pictureBox1", "Small_M_On", "Small_Click", "Small_ON" } })
+			new string[] { "Small_But", "Small_M_On", "Small_Click", "Small_ON" } })
 		{
 			PictureBox Box = Child.Control_Of<PictureBox>(Editor, Picture[0]);
 			Child.Raise(Box, "OnMouseEnter", EventArgs.Empty);
@@ -191,7 +191,7 @@ public class SDB_Tests
 			Assert.Same(Child.Field(Editor, Picture[3]), Box.BackgroundImage);
 		}
 
-		Child.Raise(Child.Control_Of<PictureBox>(Editor, "pictureBox1"), "OnMouseUp", Child.Left_Button());
+		Child.Raise(Child.Control_Of<PictureBox>(Editor, "Small_But"), "OnMouseUp", Child.Left_Button());
 		Assert.Equal(FormWindowState.Minimized, Editor.WindowState);
 		// The drag calls ReleaseCapture and SendMessage in user32.
 		Child.Raise(Editor, "OnMouseDown", Child.Left_Button());
@@ -226,7 +226,7 @@ public class SDB_Tests
 	}
 
 	[Fact]
-	public void A_Record_Reads_Back_As_Pares_To_BYTE_Buffer_Wrote_It()
+	public void A_Record_Reads_Back_As_Parse_To_BYTE_Buffer_Wrote_It()
 	{
 		Form1 Editor = Record_Editor();
 		Editor.Buf_Array = new Ext_Mem_Buf[25];
@@ -235,7 +235,7 @@ public class SDB_Tests
 		Editor.Buf_Array[1].Info = "Größe €中 and more than 16";
 		Editor.Buf_Array[1].Desp = new string('d', 46) + "EF";
 		byte[] Record = new byte[128];
-		Child.Call(Editor, "Pares_To_BYTE_Buffer", 1, Record);
+		Child.Call(Editor, "Parse_To_BYTE_Buffer", 1, Record);
 		Array.Copy(Record, ((DBIOS)Child.Field(Editor, "DBIOS_Class")).Ext_Mem_Array, 128);
 
 		Child.Call(Editor, "Set_SHOW_Info");

@@ -6,7 +6,7 @@ namespace SDB
 {
 	/// <summary>
 	/// Shows one date row (Program.Save_Date_Info and Save_Date_Desp) and lets the user set its
-	/// alert bits in Program.Sataes_Num: 1, 3 and 7 days before are 1, 2 and 4, as Set_Alert
+	/// alert bits in Program.States_Num: 1, 3 and 7 days before are 1, 2 and 4, as Set_Alert
 	/// adds them. OK writes the sum back; Cancel leaves it.
 	/// </summary>
 	public class Config : System.Windows.Forms.Form
@@ -24,9 +24,9 @@ namespace SDB
 			InitializeComponent();
 			Date_Label.Text = Program.Save_Date_Info;
 			Desp_Label.Text = Program.Save_Date_Desp;
-			Chk1.Checked = (Program.Sataes_Num & 1) != 0;
-			Chk3.Checked = (Program.Sataes_Num & 2) != 0;
-			Chk7.Checked = (Program.Sataes_Num & 4) != 0;
+			Chk1.Checked = (Program.States_Num & 1) != 0;
+			Chk3.Checked = (Program.States_Num & 2) != 0;
+			Chk7.Checked = (Program.States_Num & 4) != 0;
 		}
 
 		#region Windows Form Designer generated code
@@ -120,18 +120,18 @@ namespace SDB
 
 		private void OK_But_Click(object sender, System.EventArgs e)
 		{
-			Program.Sataes_Num = 0;
+			Program.States_Num = 0;
 			if (Chk1.Checked == true)
 			{
-				Program.Sataes_Num += 1;
+				Program.States_Num += 1;
 			}
 			if (Chk3.Checked == true)
 			{
-				Program.Sataes_Num += 2;
+				Program.States_Num += 2;
 			}
 			if (Chk7.Checked == true)
 			{
-				Program.Sataes_Num += 4;
+				Program.States_Num += 4;
 			}
 			Close();
 		}

@@ -55,7 +55,7 @@ namespace SDB
 		private System.Windows.Forms.Label label21;
 		private System.Windows.Forms.Label label22;
 		private System.Windows.Forms.PictureBox Exit_But;
-		private System.Windows.Forms.PictureBox pictureBox1;
+		private System.Windows.Forms.PictureBox Small_But;
 		private System.Windows.Forms.PictureBox S_But;
 		private System.Windows.Forms.PictureBox E_But;
 		private System.Windows.Forms.Label Tab1;
@@ -393,7 +393,7 @@ namespace SDB
 			this.label21 = new System.Windows.Forms.Label();
 			this.label22 = new System.Windows.Forms.Label();
 			this.Exit_But = new System.Windows.Forms.PictureBox();
-			this.pictureBox1 = new System.Windows.Forms.PictureBox();
+			this.Small_But = new System.Windows.Forms.PictureBox();
 			this.S_But = new System.Windows.Forms.PictureBox();
 			this.E_But = new System.Windows.Forms.PictureBox();
 			this.Tab1 = new System.Windows.Forms.Label();
@@ -405,7 +405,7 @@ namespace SDB
 			this.Password_panel.SuspendLayout();
 			this.Date_panel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.Exit_But)).BeginInit();
-			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.Small_But)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.S_But)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.E_But)).BeginInit();
 			this.SuspendLayout();
@@ -1902,21 +1902,21 @@ namespace SDB
 			this.Exit_But.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Exit_But_MouseUp);
 			this.Exit_But.MouseEnter += new System.EventHandler(this.Exit_But_MouseEnter);
 			// 
-			// pictureBox1
+			// Small_But
 			// 
-			this.pictureBox1.BackColor = System.Drawing.SystemColors.ButtonFace;
-			this.pictureBox1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("pictureBox1.BackgroundImage")));
-			this.pictureBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-			this.pictureBox1.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.pictureBox1.Location = new System.Drawing.Point(422, 0);
-			this.pictureBox1.Name = "pictureBox1";
-			this.pictureBox1.Size = new System.Drawing.Size(25, 19);
-			this.pictureBox1.TabIndex = 9;
-			this.pictureBox1.TabStop = false;
-			this.pictureBox1.MouseLeave += new System.EventHandler(this.pictureBox1_MouseLeave);
-			this.pictureBox1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
-			this.pictureBox1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
-			this.pictureBox1.MouseEnter += new System.EventHandler(this.pictureBox1_MouseEnter);
+			this.Small_But.BackColor = System.Drawing.SystemColors.ButtonFace;
+			this.Small_But.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("Small_But.BackgroundImage")));
+			this.Small_But.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+			this.Small_But.Cursor = System.Windows.Forms.Cursors.Hand;
+			this.Small_But.Location = new System.Drawing.Point(422, 0);
+			this.Small_But.Name = "Small_But";
+			this.Small_But.Size = new System.Drawing.Size(25, 19);
+			this.Small_But.TabIndex = 9;
+			this.Small_But.TabStop = false;
+			this.Small_But.MouseLeave += new System.EventHandler(this.Small_But_MouseLeave);
+			this.Small_But.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Small_But_MouseDown);
+			this.Small_But.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Small_But_MouseUp);
+			this.Small_But.MouseEnter += new System.EventHandler(this.Small_But_MouseEnter);
 			// 
 			// S_But
 			// 
@@ -1964,7 +1964,7 @@ namespace SDB
 			this.Tab1.TabIndex = 12;
 			this.Tab1.Text = "Password";
 			this.Tab1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.Tab1.Click += new System.EventHandler(this.pictureBox2_Click);
+			this.Tab1.Click += new System.EventHandler(this.Tab1_Click);
 			// 
 			// Tab2_But
 			// 
@@ -1978,7 +1978,7 @@ namespace SDB
 			this.Tab2_But.TabIndex = 13;
 			this.Tab2_But.Text = "Date";
 			this.Tab2_But.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.Tab2_But.Click += new System.EventHandler(this.pictureBox1_Click);
+			this.Tab2_But.Click += new System.EventHandler(this.Tab2_But_Click);
 			// 
 			// button1
 			// 
@@ -2031,7 +2031,7 @@ namespace SDB
 			this.Controls.Add(this.Tab1);
 			this.Controls.Add(this.E_But);
 			this.Controls.Add(this.S_But);
-			this.Controls.Add(this.pictureBox1);
+			this.Controls.Add(this.Small_But);
 			this.Controls.Add(this.Exit_But);
 			this.Controls.Add(this.Password_panel);
 			this.Controls.Add(this.Date_panel);
@@ -2054,7 +2054,7 @@ namespace SDB
 			this.Date_panel.ResumeLayout(false);
 			this.Date_panel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.Exit_But)).EndInit();
-			((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.Small_But)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.S_But)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.E_But)).EndInit();
 			this.ResumeLayout(false);
@@ -2294,12 +2294,12 @@ namespace SDB
 		private int Ini_DBIOS_Info()
 		{
 			DBIOS_Class = new DBIOS();
-			int DBIOS_Stuct_Index;
-			DBIOS_Stuct_Index = DBIOS_Class.Ini_DBIOS_Function();
+			int DBIOS_Struct_Index;
+			DBIOS_Struct_Index = DBIOS_Class.Ini_DBIOS_Function();
 
 			// Non-zero means the flash area is available. Zero makes the constructor close the
 			// form.
-			if (DBIOS_Stuct_Index != 0)
+			if (DBIOS_Struct_Index != 0)
 			{
 				DBIOS_Class.Get_MAP_MEM_Area();
 				HDD_Flag = false;
@@ -2311,7 +2311,7 @@ namespace SDB
 			}
 
 
-			return DBIOS_Stuct_Index;
+			return DBIOS_Struct_Index;
 		}
 
 		/// <summary>
@@ -2451,10 +2451,9 @@ namespace SDB
 			
 		}
 
-		private void pictureBox2_Click(object sender, System.EventArgs e)
+		private void Tab1_Click(object sender, System.EventArgs e)
 		{
-			// Handles the Password tab (Tab1). Both panels share one location, so only the visible
-			// one is seen.
+			// Both panels share one location, so only the visible one is seen.
 			if (Panel_Flag == 2)
 			{
 				Tab2_But.Image = Tab_2_Off;
@@ -2465,9 +2464,8 @@ namespace SDB
 			}
 		}
 
-		private void pictureBox1_Click(object sender, System.EventArgs e)
+		private void Tab2_But_Click(object sender, System.EventArgs e)
 		{
-			// Handles the Date tab (Tab2_But).
 			if (Panel_Flag == 1)
 			{
 				Tab2_But.Image = Tab_2_On;
@@ -2490,15 +2488,15 @@ namespace SDB
 			Close();
 		}
 
-		private void pictureBox1_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+		private void Small_But_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			pictureBox1.BackgroundImage = Small_ON;
+			Small_But.BackgroundImage = Small_ON;
 			this.WindowState = FormWindowState.Minimized;
 		}
 
-		private void pictureBox1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		private void Small_But_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			pictureBox1.BackgroundImage = Small_Click;
+			Small_But.BackgroundImage = Small_Click;
 		}
 
 		private void S_But_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
@@ -2532,14 +2530,14 @@ namespace SDB
 			Exit_But.BackgroundImage = Exit_On;
 		}
 
-		private void pictureBox1_MouseEnter(object sender, System.EventArgs e)
+		private void Small_But_MouseEnter(object sender, System.EventArgs e)
 		{
-			pictureBox1.BackgroundImage = Small_M_On;
+			Small_But.BackgroundImage = Small_M_On;
 		}
 
-		private void pictureBox1_MouseLeave(object sender, System.EventArgs e)
+		private void Small_But_MouseLeave(object sender, System.EventArgs e)
 		{
-			pictureBox1.BackgroundImage = Small_ON;
+			Small_But.BackgroundImage = Small_ON;
 		}
 
 		private void S_But_MouseEnter(object sender, System.EventArgs e)
@@ -2569,15 +2567,15 @@ namespace SDB
 
 		private void Open_Config_Dlg(string Info, string Desp, Control S_Obj)
 		{
-			// Values reach Config through static Program fields, and Sataes_Num is read back after
+			// Values reach Config through static Program fields, and States_Num is read back after
 			// the modal dialog closes.
 			Program.Save_Date_Info = Info;
 			Program.Save_Date_Desp = Desp;
 			TextBox Temp_TextBox = (TextBox)S_Obj;
-			Program.Sataes_Num = int.Parse(Temp_TextBox.Text);
+			Program.States_Num = int.Parse(Temp_TextBox.Text);
 			Config Config_Frm = new Config();
 			Config_Frm.ShowDialog();
-			Temp_TextBox.Text = Program.Sataes_Num.ToString(); 
+			Temp_TextBox.Text = Program.States_Num.ToString(); 
 			Del_KEY();
 		}
 		private void Del_KEY()
@@ -2588,31 +2586,31 @@ namespace SDB
 
 		private void C2_Click(object sender, System.EventArgs e)
 		{
-			Program.Sataes_Num = int.Parse(S2.Text);
+			Program.States_Num = int.Parse(S2.Text);
 			Open_Config_Dlg(DT2.Text,DateDesp2.Text,S2);
 		}
 
 		private void C3_Click(object sender, System.EventArgs e)
 		{
-			Program.Sataes_Num = int.Parse(S3.Text);
+			Program.States_Num = int.Parse(S3.Text);
 			Open_Config_Dlg(DT3.Text,DateDesp3.Text,S3);
 		}
 
 		private void C4_Click(object sender, System.EventArgs e)
 		{
-			Program.Sataes_Num = int.Parse(S4.Text);
+			Program.States_Num = int.Parse(S4.Text);
 			Open_Config_Dlg(DT4.Text,DateDesp4.Text,S4);
 		}
 
 		private void C5_Click(object sender, System.EventArgs e)
 		{
-			Program.Sataes_Num = int.Parse(S5.Text);
+			Program.States_Num = int.Parse(S5.Text);
 			Open_Config_Dlg(DT5.Text,DateDesp5.Text,S5);
 		}
 
 		private void C6_Click(object sender, System.EventArgs e)
 		{
-			Program.Sataes_Num = int.Parse(S6.Text);
+			Program.States_Num = int.Parse(S6.Text);
 			Open_Config_Dlg(DT6.Text,DateDesp6.Text,S6);
 		}
 
@@ -2752,14 +2750,14 @@ namespace SDB
 			{
 				Set_Buf_Password(i);
 				Buf_Array[i].Record_BUF = new byte[128];
-				Pares_To_BYTE_Buffer(i, Buf_Array[i].Record_BUF);
+				Parse_To_BYTE_Buffer(i, Buf_Array[i].Record_BUF);
 			}
 			Thread.Sleep(1000);
 			for (int i = 13;i < 25;i ++)
 			{
 				Set_Buf_Date(i);
 				Buf_Array[i].Record_BUF = new byte[128];
-				Pares_To_BYTE_Buffer(i, Buf_Array[i].Record_BUF);
+				Parse_To_BYTE_Buffer(i, Buf_Array[i].Record_BUF);
 			}
 		}
 
@@ -2842,7 +2840,7 @@ namespace SDB
 		/// <summary>
 		/// Encodes Buf_Array[index] into Byte_Buf in the same layout that Set_SHOW_Info decodes.
 		/// </summary>
-		private void Pares_To_BYTE_Buffer(int index, byte[] Byte_Buf)
+		private void Parse_To_BYTE_Buffer(int index, byte[] Byte_Buf)
 		{
 			for (int i = 0;i < Byte_Buf.Length;i ++)
 			{
@@ -2974,9 +2972,9 @@ namespace SDB
 			{
 				myProcess.Start();
 			}
-			catch(Exception Sysinfo)
+			catch(Exception SysErr)
 			{
-				MessageBox.Show(Sysinfo.Message);
+				MessageBox.Show(SysErr.Message);
 			}
 		}
 		
@@ -3009,12 +3007,12 @@ namespace SDB
 		private void Set_Alert(CheckBox Check_States, int Obj_Index, int Add_Value)
 		{
 			int Now_States;
-			Control[] Contorl_Array;
+			Control[] Control_Array;
 			string Now_Name;
 			Now_Name = "S";
 			Now_Name += Obj_Index.ToString();
-			Contorl_Array = this.Controls.Find(Now_Name,true);
-			Now_States = int.Parse(Contorl_Array[0].Text);
+			Control_Array = this.Controls.Find(Now_Name,true);
+			Now_States = int.Parse(Control_Array[0].Text);
 			if (Check_States.Checked == true)
 			{
 				Now_States += Add_Value;
@@ -3023,7 +3021,7 @@ namespace SDB
 			{
 				Now_States -= Add_Value;
 			}
-			Contorl_Array[0].Text = Now_States.ToString();
+			Control_Array[0].Text = Now_States.ToString();
 		}
 
 		private void Chk3_1_CheckedChanged(object sender, System.EventArgs e)
@@ -3246,12 +3244,12 @@ namespace SDB
 			// X_Times 1, a width of 100 becomes 100 / 1.25 = 80.
 			Local_DPI = g.DpiY / 96f;
 			g.Dispose();
-			Obj_Width = (float)(pictureBox1.Size.Width / Local_DPI) * X_Times;
-			Obj_Height = (float)(pictureBox1.Size.Height / Local_DPI) * Y_Times;
-			Obj_POS_X = (float)(pictureBox1.Location.X / Local_DPI) * X_Times;
-			Obj_POS_Y = (float)(pictureBox1.Location.Y / Local_DPI) * Y_Times;
-			pictureBox1.Size = new Size((int)Obj_Width,(int)Obj_Height);
-			pictureBox1.Location = new System.Drawing.Point((int)Obj_POS_X,(int)Obj_POS_Y);
+			Obj_Width = (float)(Small_But.Size.Width / Local_DPI) * X_Times;
+			Obj_Height = (float)(Small_But.Size.Height / Local_DPI) * Y_Times;
+			Obj_POS_X = (float)(Small_But.Location.X / Local_DPI) * X_Times;
+			Obj_POS_Y = (float)(Small_But.Location.Y / Local_DPI) * Y_Times;
+			Small_But.Size = new Size((int)Obj_Width,(int)Obj_Height);
+			Small_But.Location = new System.Drawing.Point((int)Obj_POS_X,(int)Obj_POS_Y);
 
 			Obj_Width = (float)(Exit_But.Size.Width / Local_DPI) * X_Times;
 			Obj_Height = (float)(Exit_But.Size.Height / Local_DPI) * Y_Times;

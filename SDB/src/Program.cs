@@ -13,7 +13,7 @@ namespace SDB
 		// Date, description and alert bit sum of the row that Config shows.
 		public static string Save_Date_Info;
 		public static string Save_Date_Desp;
-		public static int Sataes_Num;
+		public static int States_Num;
 
 		[STAThread]
 		static void Main()
