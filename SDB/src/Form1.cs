@@ -2067,11 +2067,6 @@ namespace SDB
 		{
 			try
 			{
-				int iCode;
-
-				iCode = CultureInfo.CurrentCulture.LCID;
-
-
 				// The relative image paths below and Run_SDBMSG resolve against this directory, so
 				// it must stay the startup path.
 				Directory.SetCurrentDirectory(Application.StartupPath);
@@ -2110,12 +2105,12 @@ namespace SDB
 		{
 			IFormatProvider culture = new CultureInfo("en-US", true);
 
-			int i,j;
+			int i;
 			int D_Index;
 			int S_Index;
 			D_Index = 1;
 			S_Index = 1;
-			for (i = 1;i < 25;i++)
+			for (i = 1;i < Buf_Array_Count;i++)
 			{
 				string Obj_Name;
 				Control[] Temp_Control;
@@ -2330,7 +2325,7 @@ namespace SDB
 			{
 				// Record_size must be at least 128, because the decoding below reads bytes 0..127
 				// of this buffer.
-				Show_Array[i].Record_BUF = new byte[(int)DBIOS_Class.DBIOS_Struct[0].Record_size];
+				Show_Array[i].Record_BUF = new byte[DBIOS_Class.DBIOS_Struct[0].Record_size];
 				for(j = 0; j < Show_Array[i].Record_BUF.Length;j++)
 				{
 					Show_Array[i].Record_BUF[j] = DBIOS_Class.Ext_Mem_Array [j + k];	
@@ -2361,7 +2356,6 @@ namespace SDB
 		{
 			int Temp;
 			string Temp_String = "";
-			char Temp_char;
 			for (int i = 0;i < Buf_Length;i ++)
 			{
 				Temp = S_Buf[i + Offset];
@@ -2377,8 +2371,7 @@ namespace SDB
 				// (high) and Offset + 2i + 1 (low) of the Offset that was passed in.
 				Offset ++;
 				Temp = Temp + S_Buf[i + Offset];
-				Temp_char = (char)Temp;
-				Temp_String += Temp_char.ToString();
+				Temp_String += (char)Temp;
 			}
 			return Temp_String;
 		}
@@ -2659,7 +2652,7 @@ namespace SDB
 					if (Buf_Array[i].Info.Length != 0)
 					{
 						Mem_COPY(Buf_Array[i].Record_BUF,Off_Set);
-						Off_Set = Off_Set + 128;
+						Off_Set = Off_Set + Row_Size;
 					}
 				}
 			}
@@ -2676,7 +2669,7 @@ namespace SDB
 					if (Buf_Array[i].Info.Length != 0)
 					{
 						Mem_Cmp(Buf_Array[i].Record_BUF,Off_Set);
-						Off_Set = Off_Set + 128;
+						Off_Set = Off_Set + Row_Size;
 					}
 				}
 			}
@@ -2715,7 +2708,7 @@ namespace SDB
 						if (Buf_Array[i].Info.Length != 0)
 						{
 							Flash_OK &= Mem_COPY(Buf_Array[i].Record_BUF,Off_Set);
-							Off_Set = Off_Set + 128;
+							Off_Set = Off_Set + Row_Size;
 						}
 					}
 			}
@@ -2749,14 +2742,14 @@ namespace SDB
 			for (int i = 1;i < 13;i++)
 			{
 				Set_Buf_Password(i);
-				Buf_Array[i].Record_BUF = new byte[128];
+				Buf_Array[i].Record_BUF = new byte[Row_Size];
 				Parse_To_BYTE_Buffer(i, Buf_Array[i].Record_BUF);
 			}
 			Thread.Sleep(1000);
-			for (int i = 13;i < 25;i ++)
+			for (int i = 13;i < Buf_Array_Count;i ++)
 			{
 				Set_Buf_Date(i);
-				Buf_Array[i].Record_BUF = new byte[128];
+				Buf_Array[i].Record_BUF = new byte[Row_Size];
 				Parse_To_BYTE_Buffer(i, Buf_Array[i].Record_BUF);
 			}
 		}
@@ -2860,12 +2853,9 @@ namespace SDB
 			{
 				if (i < Buf_Array[index].Info.Length)
 				{
-					Char Ini_Temp, Now_Temp;
-					Ini_Temp = Buf_Array[index].Info[i];
-					char.TryParse(Ini_Temp.ToString(),out Now_Temp);
-					Byte_Buf[Pack_Index] = DBIOS_Class.Get_HiBYTE(Now_Temp);
+					Byte_Buf[Pack_Index] = DBIOS_Class.Get_HiBYTE(Buf_Array[index].Info[i]);
 					Pack_Index ++;
-					Byte_Buf[Pack_Index] = DBIOS_Class.GET_LoBYTE(Now_Temp);
+					Byte_Buf[Pack_Index] = DBIOS_Class.GET_LoBYTE(Buf_Array[index].Info[i]);
 					Pack_Index ++;
 				}
 				else
@@ -2882,11 +2872,9 @@ namespace SDB
 			{
 				if (i < Buf_Array[index].Desp.Length)
 				{
-					Char Ini_Temp;
-					char.TryParse(Buf_Array[index].Desp[i].ToString(),out Ini_Temp);
-					Byte_Buf[Pack_Index] = DBIOS_Class.Get_HiBYTE(Ini_Temp);
+					Byte_Buf[Pack_Index] = DBIOS_Class.Get_HiBYTE(Buf_Array[index].Desp[i]);
 					Pack_Index ++;
-					Byte_Buf[Pack_Index] = DBIOS_Class.GET_LoBYTE(Ini_Temp);
+					Byte_Buf[Pack_Index] = DBIOS_Class.GET_LoBYTE(Buf_Array[index].Desp[i]);
 					Pack_Index ++;
 				}
 				else
@@ -3244,38 +3232,38 @@ namespace SDB
 			// X_Times 1, a width of 100 becomes 100 / 1.25 = 80.
 			Local_DPI = g.DpiY / 96f;
 			g.Dispose();
-			Obj_Width = (float)(Small_But.Size.Width / Local_DPI) * X_Times;
-			Obj_Height = (float)(Small_But.Size.Height / Local_DPI) * Y_Times;
-			Obj_POS_X = (float)(Small_But.Location.X / Local_DPI) * X_Times;
-			Obj_POS_Y = (float)(Small_But.Location.Y / Local_DPI) * Y_Times;
+			Obj_Width = Small_But.Size.Width / Local_DPI * X_Times;
+			Obj_Height = Small_But.Size.Height / Local_DPI * Y_Times;
+			Obj_POS_X = Small_But.Location.X / Local_DPI * X_Times;
+			Obj_POS_Y = Small_But.Location.Y / Local_DPI * Y_Times;
 			Small_But.Size = new Size((int)Obj_Width,(int)Obj_Height);
 			Small_But.Location = new System.Drawing.Point((int)Obj_POS_X,(int)Obj_POS_Y);
 
-			Obj_Width = (float)(Exit_But.Size.Width / Local_DPI) * X_Times;
-			Obj_Height = (float)(Exit_But.Size.Height / Local_DPI) * Y_Times;
-			Obj_POS_X = (float)(Exit_But.Location.X / Local_DPI) * X_Times;
-			Obj_POS_Y = (float)(Exit_But.Location.Y / Local_DPI) * Y_Times;
+			Obj_Width = Exit_But.Size.Width / Local_DPI * X_Times;
+			Obj_Height = Exit_But.Size.Height / Local_DPI * Y_Times;
+			Obj_POS_X = Exit_But.Location.X / Local_DPI * X_Times;
+			Obj_POS_Y = Exit_But.Location.Y / Local_DPI * Y_Times;
 			Exit_But.Size = new Size((int)Obj_Width,(int)Obj_Height);
 			Exit_But.Location = new System.Drawing.Point((int)Obj_POS_X,(int)Obj_POS_Y);
 
-			Obj_Width = (float)(S_But.Size.Width / Local_DPI) * X_Times;
-			Obj_Height = (float)(S_But.Size.Height / Local_DPI) * Y_Times;
-			Obj_POS_X = (float)(S_But.Location.X / Local_DPI) * X_Times;
-			Obj_POS_Y = (float)(S_But.Location.Y / Local_DPI) * Y_Times;
+			Obj_Width = S_But.Size.Width / Local_DPI * X_Times;
+			Obj_Height = S_But.Size.Height / Local_DPI * Y_Times;
+			Obj_POS_X = S_But.Location.X / Local_DPI * X_Times;
+			Obj_POS_Y = S_But.Location.Y / Local_DPI * Y_Times;
 			S_But.Size = new Size((int)Obj_Width,(int)Obj_Height);
 			S_But.Location = new System.Drawing.Point((int)Obj_POS_X,(int)Obj_POS_Y);
 
-			Obj_Width = (float)(E_But.Size.Width / Local_DPI) * X_Times;
-			Obj_Height = (float)(E_But.Size.Height / Local_DPI) * Y_Times;
-			Obj_POS_X = (float)(E_But.Location.X / Local_DPI) * X_Times;
-			Obj_POS_Y = (float)(E_But.Location.Y / Local_DPI) * Y_Times;
+			Obj_Width = E_But.Size.Width / Local_DPI * X_Times;
+			Obj_Height = E_But.Size.Height / Local_DPI * Y_Times;
+			Obj_POS_X = E_But.Location.X / Local_DPI * X_Times;
+			Obj_POS_Y = E_But.Location.Y / Local_DPI * Y_Times;
 			E_But.Size = new Size((int)Obj_Width,(int)Obj_Height);
 			E_But.Location = new System.Drawing.Point((int)Obj_POS_X,(int)Obj_POS_Y);
 
-			Obj_Width = (float)(Tab1.Size.Width / Local_DPI) * X_Times;
-			Obj_Height = (float)(Tab1.Size.Height / Local_DPI) * Y_Times;
-			Obj_POS_X = (float)(Tab1.Location.X / Local_DPI) * X_Times;
-			Obj_POS_Y = (float)(Tab1.Location.Y / Local_DPI) * Y_Times;
+			Obj_Width = Tab1.Size.Width / Local_DPI * X_Times;
+			Obj_Height = Tab1.Size.Height / Local_DPI * Y_Times;
+			Obj_POS_X = Tab1.Location.X / Local_DPI * X_Times;
+			Obj_POS_Y = Tab1.Location.Y / Local_DPI * Y_Times;
 			Tab1.Size = new Size((int)Obj_Width,(int)Obj_Height);
 			Tab1.Location = new System.Drawing.Point((int)Obj_POS_X,(int)Obj_POS_Y);
 			// The tab bitmaps are rescaled along with the tabs. Tab1 shows On and Tab2 shows Off,
@@ -3284,27 +3272,27 @@ namespace SDB
 			Tab_1_Off = Resize_PIC(Tab_1_Off,X_Times,Y_Times);
 			Tab1.Image = Tab_1_On;
 
-			Obj_Width = (float)(Tab2_But.Size.Width / Local_DPI) * X_Times;
-			Obj_Height = (float)(Tab2_But.Size.Height / Local_DPI) * Y_Times;
-			Obj_POS_X = (float)(Tab2_But.Location.X / Local_DPI) * X_Times;
-			Obj_POS_Y = (float)(Tab2_But.Location.Y / Local_DPI) * Y_Times;
+			Obj_Width = Tab2_But.Size.Width / Local_DPI * X_Times;
+			Obj_Height = Tab2_But.Size.Height / Local_DPI * Y_Times;
+			Obj_POS_X = Tab2_But.Location.X / Local_DPI * X_Times;
+			Obj_POS_Y = Tab2_But.Location.Y / Local_DPI * Y_Times;
 			Tab2_But.Size = new Size((int)Obj_Width,(int)Obj_Height);
 			Tab2_But.Location = new System.Drawing.Point((int)Obj_POS_X,(int)Obj_POS_Y);
 			Tab_2_On = Resize_PIC(Tab_2_On,X_Times,Y_Times);
 			Tab_2_Off = Resize_PIC(Tab_2_Off,X_Times,Y_Times);
 			Tab2_But.Image = Tab_2_Off;
 
-			Obj_Width = (float)(Password_panel.Size.Width / Local_DPI) * X_Times;
-			Obj_Height = (float)(Password_panel.Size.Height / Local_DPI) * Y_Times;
-			Obj_POS_X = (float)(Password_panel.Location.X / Local_DPI) * X_Times;
-			Obj_POS_Y = (float)(Password_panel.Location.Y / Local_DPI) * Y_Times;
+			Obj_Width = Password_panel.Size.Width / Local_DPI * X_Times;
+			Obj_Height = Password_panel.Size.Height / Local_DPI * Y_Times;
+			Obj_POS_X = Password_panel.Location.X / Local_DPI * X_Times;
+			Obj_POS_Y = Password_panel.Location.Y / Local_DPI * Y_Times;
 			Password_panel.Size = new Size((int)Obj_Width,(int)Obj_Height);
 			Password_panel.Location = new System.Drawing.Point((int)Obj_POS_X,(int)Obj_POS_Y);
 
-			Obj_Width = (float)(Date_panel.Size.Width / Local_DPI) * X_Times;
-			Obj_Height = (float)(Date_panel.Size.Height / Local_DPI) * Y_Times;
-			Obj_POS_X = (float)(Date_panel.Location.X / Local_DPI) * X_Times;
-			Obj_POS_Y = (float)(Date_panel.Location.Y / Local_DPI) * Y_Times;
+			Obj_Width = Date_panel.Size.Width / Local_DPI * X_Times;
+			Obj_Height = Date_panel.Size.Height / Local_DPI * Y_Times;
+			Obj_POS_X = Date_panel.Location.X / Local_DPI * X_Times;
+			Obj_POS_Y = Date_panel.Location.Y / Local_DPI * Y_Times;
 			Date_panel.Size = new Size((int)Obj_Width,(int)Obj_Height);
 			Date_panel.Location = new System.Drawing.Point((int)Obj_POS_X,(int)Obj_POS_Y);
 		}
