@@ -52,7 +52,7 @@ namespace Smart6
         private bool DBiosState;
         private bool TLockState;
         private bool QBootState;
-        private bool Recorder;
+        private bool RecorderState;
         private bool OnFlag;
         private bool Bit64;
 
@@ -92,11 +92,10 @@ namespace Smart6
                 return;
             }
             //1.Check First Login
-            RegistryKey HKCU = Registry.LocalMachine;
-            HKCU = HKCU.OpenSubKey(@"SOFTWARE\NORRANO\SMART6", RegistryKeyPermissionCheck.ReadWriteSubTree);
+            RegistryKey HKLM = Registry.LocalMachine;
+            HKLM = HKLM.OpenSubKey(@"SOFTWARE\NORRANO\SMART6", RegistryKeyPermissionCheck.ReadWriteSubTree);
 
-            object value = HKCU.GetValue("frist");
-            int iValue = (int)value;
+            int iValue = (int)HKLM.GetValue("frist");
             if (iValue != 0)
             {
                 // Non-zero "frist" means the BIOS password step has not run yet. A result of -1
@@ -108,7 +107,7 @@ namespace Smart6
                     System.Windows.Forms.Application.Exit();
                     return;
                 }
-                HKCU.SetValue("frist", 0);
+                HKLM.SetValue("frist", 0);
             }
 
             //checkfk.dll
@@ -152,7 +151,7 @@ namespace Smart6
                 btnQBoot.BackgroundImage = (Bitmap)rm.GetObject("QBoot_n");
             }
             //recorder
-            if (Recorder)
+            if (RecorderState)
             {
                 btnRecorder.Image = (Bitmap)rm.GetObject("Recorder_ok");
             }
@@ -197,7 +196,7 @@ namespace Smart6
 		{
 			PictureBox btn = sender as PictureBox; 
 
-            //about
+            //close
 			if (btn.Name == "btnClose")
 			{
 				btnClose.BackgroundImage = Smart6.Properties.Resources.close_d;
@@ -214,7 +213,7 @@ namespace Smart6
                
                 string path = System.Windows.Forms.Application.StartupPath;
                 path = path + @"\updexe.exe";
-                Process.Start(path.ToString(), "sm6"); 
+                Process.Start(path, "sm6"); 
 				btnUpdate.BackgroundImage = Smart6.Properties.Resources.update_n;
 			}
 			else if (btn.Name == "btnHelp")
@@ -231,7 +230,7 @@ namespace Smart6
                     helpfile = helpfile + @"\e_smart6.chm";
 				
                 // Opening a .chm goes through the file's associated viewer.
-                Process.Start(helpfile.ToString(), "GBSMART6"); 
+                Process.Start(helpfile, "GBSMART6"); 
 				btnHelp.BackgroundImage = Smart6.Properties.Resources.help_n;
 			}
             //QuickBoot
@@ -242,19 +241,19 @@ namespace Smart6
                 // Keeps only the drive root, e.g. "C:\Program Files (x86)" becomes "C:\", so the
                 // tool is looked up under the plain Program Files folder on either bitness.
                 sFullPath = sFullPath.Remove(3);
-                string culurename = System.Globalization.CultureInfo.InstalledUICulture.Name;
+                string culturename = System.Globalization.CultureInfo.InstalledUICulture.Name;
                 // Any installed UI culture name containing "de", such as "de-DE", picks the
                 // "Programme" folder; every other culture uses "Program Files".
-                if(culurename.Contains("de"))
-                    sFullPath = string.Format("{0}{1}", sFullPath.ToString(),"Programme");
+                if(culturename.Contains("de"))
+                    sFullPath = string.Format("{0}{1}", sFullPath,"Programme");
                 else
-                    sFullPath = string.Format("{0}{1}", sFullPath.ToString(), "Program Files");
+                    sFullPath = string.Format("{0}{1}", sFullPath, "Program Files");
 
                 sFullPath += @"\norrano\smart6\qboot\quickboot.exe";
 
                 proc = new Process();
 
-                proc.StartInfo.FileName = sFullPath.ToString();
+                proc.StartInfo.FileName = sFullPath;
                 // Every launched tool gets "GBSMART6" as its argument; only the updater gets
                 // "sm6".
                 proc.StartInfo.Arguments = "GBSMART6";
@@ -267,23 +266,23 @@ namespace Smart6
 			{
                 string path = System.Windows.Forms.Application.StartupPath;
                 path = path + @"\qboost\gsqb.exe";
-                Process.Start(path.ToString(), "GBSMART6"); 
+                Process.Start(path, "GBSMART6"); 
 			}
 			else if (btn.Name == "btnRecovery")
 			{
                 Process proc;
                 string sFullPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ProgramFiles);
                 sFullPath = sFullPath.Remove(3);
-                string culurename = System.Globalization.CultureInfo.InstalledUICulture.Name;
-                if(culurename.Contains("de"))
-                    sFullPath = string.Format("{0}{1}", sFullPath.ToString(),"Programme");
+                string culturename = System.Globalization.CultureInfo.InstalledUICulture.Name;
+                if(culturename.Contains("de"))
+                    sFullPath = string.Format("{0}{1}", sFullPath,"Programme");
                 else
-                    sFullPath = string.Format("{0}{1}", sFullPath.ToString(), "Program Files");
+                    sFullPath = string.Format("{0}{1}", sFullPath, "Program Files");
                 sFullPath += @"\norrano\smart6\recovery\RPMDispatcher.exe";
 
                 proc = new Process();
 
-                proc.StartInfo.FileName = sFullPath.ToString();
+                proc.StartInfo.FileName = sFullPath;
                 proc.StartInfo.Arguments = "GBSMART6";
                 proc.StartInfo.CreateNoWindow = true;
                 proc.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
@@ -294,19 +293,19 @@ namespace Smart6
             {
                 string path = System.Windows.Forms.Application.StartupPath;
                 path = path + @"\dbios\sdb.exe";
-                Process.Start(path.ToString(), "GBSMART6"); 
+                Process.Start(path, "GBSMART6"); 
             }
 			else if (btn.Name == "btnRecorder")
 			{
                 string path = System.Windows.Forms.Application.StartupPath;
                 path = path + @"\recorder\srdui.exe";
-                Process.Start(path.ToString(), "GBSMART6"); 
+                Process.Start(path, "GBSMART6"); 
 			}
             else if (btn.Name == "btnTLock")
 			{
                 string path = System.Windows.Forms.Application.StartupPath;
                 path = path + @"\timelock\smartlockmanager.exe";
-                Process.Start(path.ToString(), "GBSMART6"); 
+                Process.Start(path, "GBSMART6"); 
 			}
 		}
         private void Button_Enter(object sender, EventArgs e)
@@ -377,7 +376,7 @@ namespace Smart6
                 //dbios state-can execute
                 if (DBiosState)
                 {
-                    btn.Image = (Bitmap)rm.GetObject("DBios_ok");;
+                    btn.Image = (Bitmap)rm.GetObject("DBios_ok");
                 }
                 else
                 {
@@ -419,7 +418,7 @@ namespace Smart6
             else if (btn.Name == "btnRecorder")
             {
                 //recorder state-can execute
-                if (Recorder)
+                if (RecorderState)
                 {
                     btn.Image = (Bitmap)rm.GetObject("Recorder_ok");
                 }
@@ -456,7 +455,7 @@ namespace Smart6
             DBiosState = false;
             TLockState = false;
             QBootState = false;
-            Recorder = false;
+            RecorderState = false;
             Process[] Process_arr = Process.GetProcesses();
             foreach (Process p in Process_arr)
             {
@@ -469,7 +468,7 @@ namespace Smart6
                     if (p.ProcessName.ToLower() == "quickboot")
                         QBootState = true;
                     if (p.ProcessName.ToLower() == "fmr")
-                        Recorder = true;
+                        RecorderState = true;
                 }
                 catch (InvalidOperationException)
                 {
@@ -525,13 +524,13 @@ namespace Smart6
             string sFullPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ProgramFiles);
             // Same drive-root step and culture check as the Recovery launch.
             sFullPath = sFullPath.Remove(3);
-            string culurename = System.Globalization.CultureInfo.InstalledUICulture.Name;
-            if(culurename.Contains("de"))
-                sFullPath = string.Format("{0}{1}", sFullPath.ToString(),"Programme");
+            string culturename = System.Globalization.CultureInfo.InstalledUICulture.Name;
+            if(culturename.Contains("de"))
+                sFullPath = string.Format("{0}{1}", sFullPath,"Programme");
             else
-                sFullPath = string.Format("{0}{1}", sFullPath.ToString(), "Program Files");
+                sFullPath = string.Format("{0}{1}", sFullPath, "Program Files");
             sFullPath += @"\norrano\smart6\recovery\ver.dat";
-            conf.ChangePath(sFullPath.ToString());
+            conf.ChangePath(sFullPath);
             sver = conf.IniReadValue("MAIN", "Version");
             if (sver == "")
                 sver = "Recovery\t\t version unknow.";
@@ -582,7 +581,7 @@ namespace Smart6
                 btnQBoot.Image = (Bitmap)rm.GetObject("QBoot_n");
             }
             //Recorder
-            if (Recorder)
+            if (RecorderState)
             {
                 btnRecorder.Image = (Bitmap)rm.GetObject("Recorder_ok");
             }
